@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace VelveVik
 {
-    class Fordon
+    public class Fordon
     {
 
         /// <summary>

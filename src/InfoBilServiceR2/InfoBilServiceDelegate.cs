@@ -10,7 +10,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT03_TekniskaDataF" +
             "ragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT03_TekniskaDataFragaRe" +
             "sponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT03_TekniskaData" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT03_TekniskaData" +
             "Fraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -27,7 +27,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT04_Textkoder" +
             "FritexterFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT04_Textkoder" +
             "FritexterFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT04_Textkode" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HT04_Textkode" +
             "rFritexterFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -44,7 +44,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13_Grundinfo" +
             "FragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13_Grundinfo" +
             "FragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13_Grundin" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13_Grundin" +
             "foFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -61,7 +61,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA01_Transakti" +
             "onsregistretFordonFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA01_Transakti" +
             "onsregistretFordonFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA01_Transakt" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA01_Transakt" +
             "ionsregistretFordonFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -78,7 +78,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA02_Transakti" +
             "onsregistretPersonFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA02_Transakti" +
             "onsregistretPersonFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA02_Transakt" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HA02_Transakt" +
             "ionsregistretPersonFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -95,7 +95,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HB01_Besiktnin" +
             "gsFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HB01_Besiktnin" +
             "gsFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HB01_Besiktni" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HB01_Besiktni" +
             "ngsFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -112,7 +112,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF06_Nuvarande" +
             "TidigareAgareFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF06_Nuvarande" +
             "TidigareAgareFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF06_Nuvara" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF06_Nuvara" +
             "ndeTidigareAgareFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -129,7 +129,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF02_Fordonsin" +
             "nehavFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF02_Fordonsin" +
             "nehavFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF02_Fordonsi" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF02_Fordonsi" +
             "nnehavFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -146,7 +146,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13A_Grundinf" +
             "oFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13A_Grundinf" +
             "oFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13A_Grun" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF13A_Grun" +
             "dinfoFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -163,7 +163,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF03_ChassiNrFr" +
             "agaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF03_ChassiNrFr" +
             "agaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF03_Chass" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HF03_Chass" +
             "iNrFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -180,7 +180,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HK13_KorkortsFr" +
             "agaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HK13_KorkortsFr" +
             "agaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HK13_Korko" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HK13_Korko" +
             "rtsFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -197,7 +197,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HP02_Huvudkont" +
             "orFilialFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HP02_Huvudkont" +
             "orFilialFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HP02_Huvudk" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HP02_Huvudk" +
             "ontorFilialFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -214,7 +214,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HS02_Saluvagns" +
             "InnehavFragaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HS02_Saluvagns" +
             "InnehavFragaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HS02_Saluva" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/HS02_Saluva" +
             "gnsInnehavFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -231,7 +231,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/FRD16_EfterKont" +
             "rollDEKRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/FRD16_EfterKont" +
             "rollDEKResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/FRD16_Efte" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/FRD16_Efte" +
             "rKontrollDEK/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]
@@ -248,7 +248,7 @@ namespace VelveVik.InfoBilServiceR2 {
         [System.ServiceModel.OperationContractAttribute(Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/GrundBilFaktaFra" +
             "gaRequest", ReplyAction="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/GrundBilFaktaFra" +
             "gaResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/GrundBilFakt" +
+        [System.ServiceModel.FaultContractAttribute(typeof(VelveVik.InfoBilServiceR2.Exception), Action="http://infobilv2.webservices.infotorg.se/InfoBilServiceDelegate/GrundBilFakt" +
             "aFraga/Fault/Exception", Name="Exception")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilResultat))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(VelveVik.InfoBilServiceR2.infobilPosttypBas))]

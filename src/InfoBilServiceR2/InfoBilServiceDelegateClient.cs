@@ -11,18 +11,6 @@ namespace VelveVik.InfoBilServiceR2 {
         public InfoBilServiceDelegateClient() {
         }
         
-        public InfoBilServiceDelegateClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public InfoBilServiceDelegateClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public InfoBilServiceDelegateClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public InfoBilServiceDelegateClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

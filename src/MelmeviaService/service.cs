@@ -63,4 +63,31 @@ namespace VelveVik.MelmeviaService {
         /// <remarks/>
         Female,
     }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getVehicleInformation", WrapperNamespace="http://service.fordon.ws.infotorg.se/", IsWrapped=true)]
+    public class getVehicleInformation {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.fordon.ws.infotorg.se/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string registrationNumber;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getVehicleInformationResponse", WrapperNamespace="http://service.fordon.ws.infotorg.se/", IsWrapped=true)]
+    public class getVehicleInformationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://service.fordon.ws.infotorg.se/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Vehicle @return;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fordon.ws.infotorg.se/")]
+    public class Vehicle {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.fordon.ws.infotorg.se/")]
+    public class Exception {
+    }
 }
