@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Security.Cryptography.X509Certificates;
 
 
 namespace VelveVik
@@ -95,8 +94,8 @@ namespace VelveVik
 
         public DateTime Updated
         {
-            get { return updated;; }
-            set { updated = value;; }
+            get { return updated; }
+            set { updated = value; }
         }
 
 
